@@ -1,0 +1,6 @@
+namespace Windows8Accelerator.Core.Xaml.Controls {
+    using Windows.UI.Xaml.Documents;
+
+    public class RichTextHtmlSourcePlaceHolder : Block {
+    }
+}

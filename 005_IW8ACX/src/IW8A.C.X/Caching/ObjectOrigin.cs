@@ -1,0 +1,11 @@
+namespace Windows8Accelerator.Core.Xaml.Caching
+{
+    public enum ObjectOrigin
+    {
+        Error, 
+        MemoryCache, 
+        FileCache, 
+        RetrievalFunction, 
+        NotFound
+    }
+}

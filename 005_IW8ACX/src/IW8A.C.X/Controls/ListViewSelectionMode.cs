@@ -1,0 +1,10 @@
+namespace Windows8Accelerator.Core.Xaml.Controls
+{
+    public enum ListViewSelectionMode
+    {
+        None, 
+        Single, 
+        Multiple, 
+        Extended
+    }
+}

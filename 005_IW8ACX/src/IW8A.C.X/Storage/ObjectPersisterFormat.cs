@@ -1,0 +1,8 @@
+namespace Windows8Accelerator.Core.Xaml.Storage
+{
+    public enum ObjectPersisterFormat
+    {
+        Binary,
+        SimpleXml
+    }
+}

@@ -1,0 +1,11 @@
+namespace Windows8Accelerator.Core.Xaml.Storage
+{
+    public enum StorageLocation
+    {
+        Local,
+        Roaming,
+        Temp,
+        Path,
+        InstalledLocation
+    }
+}

@@ -1,0 +1,26 @@
+using Windows8Accelerator.Core.Xaml.Html;
+
+namespace Windows8Accelerator.Core.Xaml.Controls.RichText
+{
+    public class ListItemVisitor : ControlVisitor
+    {
+        public ListItemVisitor(SuperHtmlNode superHtmlNode, SuperHtmlNodeVisitor parentVisitor)
+            : base(superHtmlNode, parentVisitor)
+        {
+            VisitChildren = true;
+        }
+
+        protected override void InternalVisitNode1(SuperHtmlNode htmlNode)
+        {
+            State.RequiresLineBreaking = true;
+            AddLineBreakingIfNecessary();
+            AddListItem(State.OrderCount, State.IndentLevel);
+            if (State.OrderCount != null) State.OrderCount++;
+        }
+
+        protected override void InternalPosVisitNode1(SuperHtmlNode htmlNode)
+        {
+            State.RequiresLineBreaking = true;
+        }
+    }
+}
