@@ -11,6 +11,11 @@ namespace Windows8Accelerator.Core.Xaml.Controls {
         private Canvas Canvas;
         private Size lastActualSize;
 
+        public SuperImage() {
+            DefaultStyleKey = typeof(SuperImage);
+            LayoutUpdated += OnLayoutUpdated;
+        }
+
         public ImageSource ImageSource {
             get {
                 return (ImageSource)GetValue(ImageSourceProperty);

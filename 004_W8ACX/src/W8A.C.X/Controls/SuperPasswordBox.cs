@@ -7,7 +7,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls {
     public class SuperPasswordBox : Control {
         public static readonly DependencyProperty PasswordProperty = DependencyProperty.Register("Password", typeof(string), typeof(SuperPasswordBox), new PropertyMetadata(null));
 
-        public static readonly DependencyProperty TextChangedCommandProperty = DependencyProperty.Register("TextChangedCommand", typeof(ICommand), typeof(SuperPasswordBox), new PropertyMetadata(null));
+        public static readonly DependencyProperty PasswordChangedCommandProperty = DependencyProperty.Register("PasswordChangedCommand", typeof(ICommand), typeof(SuperPasswordBox), new PropertyMetadata(null));
 
         public static readonly DependencyProperty IsValidProperty = DependencyProperty.Register("IsValid", typeof(bool), typeof(SuperPasswordBox), new PropertyMetadata(true, IsValidPropertyChanged));
 
@@ -46,8 +46,8 @@ namespace Windows8Accelerator.Core.Xaml.Controls {
         }
 
         public ICommand PasswordChangedCommand {
-            get { return (ICommand) GetValue(TextChangedCommandProperty); }
-            set { SetValue(TextChangedCommandProperty, value); }
+            get { return (ICommand) GetValue(PasswordChangedCommandProperty); }
+            set { SetValue(PasswordChangedCommandProperty, value); }
         }
 
         public bool IsValid {

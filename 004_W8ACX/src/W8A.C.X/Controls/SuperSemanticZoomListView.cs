@@ -1533,7 +1533,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         // Using a DependencyProperty as the backing store for GroupSource.  T
         //his enables animation, styling, binding, etc...
         public static readonly DependencyProperty GroupSourceProperty =
-            DependencyProperty.Register ( "GroupSource", typeof ( object ), typeof ( SuperSemanticZoomListView ), new PropertyMetadata ( 0 ) );
+            DependencyProperty.Register ( "GroupSource", typeof ( object ), typeof ( SuperSemanticZoomListView ), new PropertyMetadata ( null ) );
 
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace Windows8Accelerator.Core.Xaml.Helpers
                             break;
                         case NotifyCollectionChangedAction.Remove:
                             if ((mergeMode & MergeMode.Remove) == MergeMode.Remove)
-                                baseList.MergeLists(e.OldItems.Cast<T>(), idSelector, MergeMode.Remove, updateAction);
+                                baseList.MergeLists(observableCollection, idSelector, MergeMode.Remove, updateAction);
                             break;
                         case NotifyCollectionChangedAction.Replace:
                             try 

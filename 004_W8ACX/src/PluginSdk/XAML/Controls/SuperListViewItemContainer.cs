@@ -10,6 +10,14 @@ namespace Windows8Accelerator.Core.Xaml.Controls
     /// </summary>
     public class SuperListViewItemContainer : Grid
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="SuperListViewItemContainer"/> class.
+        /// </summary>
+        public SuperListViewItemContainer()
+        {
+            this.Loaded += SuperListViewItemContainer_Loaded;
+        }
+
         #region HasBeenBounded Attached Property
 
         /// <summary>

@@ -12,8 +12,6 @@ using Windows.UI.Xaml.Media.Animation;
 using Windows.UI.Xaml.Navigation;
 using Windows8Accelerator.Core.Xaml.ViewModels;
 using Windows8Accelerator.Core.Xaml.Controls;
-using Windows8Accelerator.Core.Plugin;
-using Windows8Accelerator.PCLPlugin.Services;
 
 namespace Windows8Accelerator.Core.Xaml.Helpers
 {
@@ -58,21 +56,21 @@ namespace Windows8Accelerator.Core.Xaml.Helpers
                 ApplicationView.TryUnsnap();
         }
 
-        public override ViewModels.ApplicationViewMode ApplicationViewMode
+        public override ApplicationViewMode ApplicationViewMode
         {
             get
             {
                 switch (ApplicationView.Value)
                 {
                     case ApplicationViewState.Filled:
-                        return ViewModels.ApplicationViewMode.Filled;
+                        return ApplicationViewMode.Filled;
                     case ApplicationViewState.FullScreenLandscape:
                     default:
-                        return ViewModels.ApplicationViewMode.Default;
+                        return ApplicationViewMode.Landscape;
                     case ApplicationViewState.FullScreenPortrait:
-                        return ViewModels.ApplicationViewMode.Fullscreen;
+                        return ApplicationViewMode.Portrait;
                     case ApplicationViewState.Snapped:
-                        return ViewModels.ApplicationViewMode.SnapView;
+                        return ApplicationViewMode.Snapped;
                 }
             }
         }

@@ -31,47 +31,22 @@ namespace Windows8Accelerator.Core.Xaml.Storage
                 case StorageLocation.Temp:
                     sf = ApplicationData.Current.TemporaryFolder;
                     break;
-                case StorageLocation.Location:
+                case StorageLocation.InstalledLocation:
                     sf = Windows.ApplicationModel.Package.Current.InstalledLocation;
                     break;
-                case StorageLocation.Absolute:
+                case StorageLocation.Path:
                     sf = await StorageFolder.GetFolderFromPathAsync(Path.GetDirectoryName(name));
                     break;
             }
 
-            if (name != null)
+            if (name != null && location != StorageLocation.Path)
             {
-                try
+                foreach (string s in (Path.GetDirectoryName(name) ?? "").Split(new[] { '\\', '/' }, StringSplitOptions.RemoveEmptyEntries))
                 {
-
-                    var pathParts = Path.GetDirectoryName(sf.Path).Split(new[] { '\\', '/' }, StringSplitOptions.RemoveEmptyEntries).Skip(1);
-                    string currRoot = Path.GetPathRoot(sf.Path);
-
-                    foreach (string s in pathParts)
-                    {
-                        try
-                        {
-
-                            var file = await StorageFolder.GetFolderFromPathAsync(currRoot);
-
-                            await file.CreateFolderAsync(s, CreationCollisionOption.OpenIfExists);
-
-                        }
-                        catch
-                        {
-
-                        }
-
-                        currRoot = Path.Combine(currRoot, s);
-
-                    }
-
+                    sf = location == StorageLocation.InstalledLocation
+                        ? await sf.GetFolderAsync(s)
+                        : await sf.CreateFolderAsync(s, CreationCollisionOption.OpenIfExists);
                 }
-                catch
-                {
-
-                }
-
             }
 
             return sf;
@@ -79,7 +54,7 @@ namespace Windows8Accelerator.Core.Xaml.Storage
 
         public override async Task<FileInfo[]> GetFilesAsync(string directory, StorageLocation storageLocation)
         {
-            var folder = await GetStorageFolder(null, storageLocation);
+            var folder = await GetStorageFolder(directory == null ? null : directory.TrimEnd('\\', '/') + @"\", storageLocation);
             var files = await folder.GetFilesAsync();
             return files.Select(f => new FileInfo { Path = f.Path, Name = f.Name, DateCreated = f.DateCreated }).ToArray();
         }

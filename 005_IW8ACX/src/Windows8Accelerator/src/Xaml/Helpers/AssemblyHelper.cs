@@ -22,7 +22,7 @@ namespace Windows8Accelerator.Core.Xaml.Helpers
             // cache the assembly
             if (_ExecutingAssembly == null)
             {
-                var files = await StorageHelperBase.Instance.GetFilesAsync(StorageLocation.InstalledLocation);
+                var files = await StorageHelperBase.Instance.GetFilesAsync(null, StorageLocation.InstalledLocation);
                 var file = files.Where(f => f.Name.EndsWith(".exe")).FirstOrDefault();
 
                 if (file == null)
