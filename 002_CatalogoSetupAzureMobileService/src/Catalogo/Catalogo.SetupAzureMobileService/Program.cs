@@ -19,13 +19,13 @@ namespace Catalogo.SetupAzureMobileService
         private const string STORAGE_ACCOUNT_KEY = "[sua chave]";
         private const string STORAGE_CONTAINER = "catalogo";
 
-        private const string CaminhoImagensCategorias = @"Data\Imagens\Categorias\";
-        private const string CaminhoImagensItens = @"Data\Imagens\Itens\";
-        private const string CaminhoImagensEmpresa = @"Data\Imagens\Empresa\";
+        private const string CaminhoImagensCategorias = @"Data/Imagens/Categorias/";
+        private const string CaminhoImagensItens = @"Data/Imagens/Itens/";
+        private const string CaminhoImagensEmpresa = @"Data/Imagens/Empresa/";
 
         static void Main(string[] args)
         {
-            ImportarDadosAsync();
+            var tarefa = args.Length > 0 && args[0] == "exportar" ? ExportarDadosAsync() : ImportarDadosAsync();
             Console.ReadLine();
         }
 
@@ -35,7 +35,8 @@ namespace Catalogo.SetupAzureMobileService
 
             try
             {
-                var storageAccount = new CloudStorageAccount(new StorageCredentials(STORAGE_ACCOUNT_NAME, STORAGE_ACCOUNT_KEY), true);
+                var conexao = Environment.GetEnvironmentVariable("CATALOGO_STORAGE");
+                var storageAccount = conexao != null ? CloudStorageAccount.Parse(conexao) : new CloudStorageAccount(new StorageCredentials(STORAGE_ACCOUNT_NAME, STORAGE_ACCOUNT_KEY), true);
                 var blobClient = storageAccount.CreateCloudBlobClient();
 
                 var container = blobClient.GetContainerReference(STORAGE_CONTAINER);
@@ -48,12 +49,12 @@ namespace Catalogo.SetupAzureMobileService
 
                 var serializer = new DataContractSerializer(typeof(List<Categoria>));
                 List<Categoria> categoriasArquivo;
-                using (var file = File.OpenRead(@"Data\categorias.xml"))
+                using (var file = File.OpenRead(@"Data/categorias.xml"))
                     categoriasArquivo = serializer.ReadObject(file) as List<Categoria>;
 
                 var serializerItem = new DataContractSerializer(typeof(List<Item>));
                 List<Item> itensArquivo;
-                using (var file = File.OpenRead(@"Data\itens.xml"))
+                using (var file = File.OpenRead(@"Data/itens.xml"))
                     itensArquivo = serializerItem.ReadObject(file) as List<Item>;
 
                 foreach (var categoriaArquivo in categoriasArquivo)
@@ -94,7 +95,7 @@ namespace Catalogo.SetupAzureMobileService
                 {
                     serializer = new DataContractSerializer(typeof(Empresa));
                     Empresa empresaArquivo;
-                    using (var file = File.OpenRead(@"Data\empresa.xml"))
+                    using (var file = File.OpenRead(@"Data/empresa.xml"))
                         empresaArquivo = serializer.ReadObject(file) as Empresa;
 
                     empresaArquivo.ImageUrl = UploadBlob(container, "empresa", CaminhoImagensEmpresa, empresaArquivo.ImageUrl);
@@ -147,8 +148,8 @@ namespace Catalogo.SetupAzureMobileService
                     }
                 }
 
-                File.Delete(@"Data\categorias.xml");
-                using (FileStream file = File.OpenWrite(@"Data\categorias.xml"))
+                File.Delete(@"Data/categorias.xml");
+                using (FileStream file = File.OpenWrite(@"Data/categorias.xml"))
                 {
                     serializer.WriteObject(file, categorias);
                     file.Flush();
@@ -160,8 +161,8 @@ namespace Catalogo.SetupAzureMobileService
 
                 var serializerItem = new DataContractSerializer(typeof(List<Item>));
 
-                File.Delete(@"Data\itens.xml");
-                using (FileStream file = File.OpenWrite(@"Data\itens.xml"))
+                File.Delete(@"Data/itens.xml");
+                using (FileStream file = File.OpenWrite(@"Data/itens.xml"))
                 {
                     serializerItem.WriteObject(file, categorias.SelectMany(c => c.Itens).ToList());
                     file.Flush();
@@ -194,8 +195,8 @@ namespace Catalogo.SetupAzureMobileService
                 empresa.LiveTileSmall2 = arquivoEmpresa;
 
                 var serializerEmpresa = new DataContractSerializer(typeof(Empresa));
-                File.Delete(@"Data\empresa.xml");
-                using (FileStream file = File.OpenWrite(@"Data\empresa.xml"))
+                File.Delete(@"Data/empresa.xml");
+                using (FileStream file = File.OpenWrite(@"Data/empresa.xml"))
                 {
                     serializerEmpresa.WriteObject(file, empresa);
                     file.Flush();
