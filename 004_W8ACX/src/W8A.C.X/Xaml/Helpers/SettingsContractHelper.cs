@@ -74,7 +74,7 @@ namespace Windows8Accelerator.Core.Xaml.Helpers
         {
             string commandId = String.Format("SettingsContractHelper:{0}", command.Title);
 
-            if (!args.Request.ApplicationCommands.Any(ac => ac.Id is SettingsCommandHelper && commandId.Equals(String.Format("SettingsContractHelper:{0}", ((SettingsCommandHelper)ac.Id).Title))))
+            if (!args.Request.ApplicationCommands.Any(ac => commandId.Equals(String.Format("SettingsContractHelper:{0}", ac.Label))))
             {
                 SettingsCommand item = new SettingsCommand(command, command.Title, onSettingsCommand);
                 args.Request.ApplicationCommands.Add(item);
