@@ -12,6 +12,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls.RichText {
     using Windows8Accelerator.Core.Xaml.Converters;
     using Windows8Accelerator.Core.Xaml.Html;
     using Windows8Accelerator.Core.Xaml.Helpers;
+    using HyperlinkClickEventArgs = Windows8Accelerator.Core.Xaml.Html.HyperlinkClickEventArgs;
     public class RichTextFactory : RichTextFactoryBase {
         public static readonly DependencyProperty HrefProperty = DependencyProperty.Register("Href", typeof(string), typeof(RichTextFactory), new PropertyMetadata(""));
         public static readonly DependencyProperty RichTextHtmlSourcePlaceHolderProperty = DependencyProperty.Register("RichTextHtmlSourcePlaceHolder", typeof(Paragraph), typeof(RichTextFactory), new PropertyMetadata(null));
