@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using Windows8Accelerator.Core.Xaml.Helpers;
@@ -10,6 +11,12 @@ namespace W8A.P.C.X.Tests
     {
         public string Name { get; set; }
         public Node Next { get; set; }
+    }
+
+    public class Price
+    {
+        public Price(int value) { Value = value; }
+        public int Value { get; set; }
     }
 
     public class SerializationTests
@@ -43,6 +50,16 @@ namespace W8A.P.C.X.Tests
             Assert.Equal(1.5, copy.AppState["x"]);
             Assert.Equal(1, copy.NavigationStackPosition);
             Assert.Null(copy.Pages);
+        }
+
+        [Fact]
+        public void BinarySerializer_ObjectThatCannotBeBuiltFailsTheRead()
+        {
+            var stream = new MemoryStream();
+            BinarySerializer.Serialize(stream, new List<object> { new Price(7), "after" });
+            stream.Position = 0;
+
+            Assert.Throws<MissingMethodException>(() => BinarySerializer.Deserialize(stream));
         }
 
         [Fact]

@@ -1093,8 +1093,9 @@ namespace Windows8Accelerator.Core.Xaml.Serialization
             }
             catch
             {
+                // the stream is left inside this object, so nothing after it can be read
+                throw;
             }
-            return null;
         }
 
         /// <summary>

@@ -108,10 +108,12 @@ namespace Windows8Accelerator.Core.Xaml.Caching
         private async static Task RetrieveUriAsync(Uri uri, string cacheKey)
         {
             cacheKey = FixCacheKey(cacheKey);
+            var created = false;
             using (var res = await WebHelperBase.Instance.GetStreamAsync(uri))
                 try
                 {
                     await StorageHelperBase.Instance.CreateFileAsync(Path.Combine(new string[] { URI_CACHE_FOLDER, cacheKey }), StorageLocation.Local);
+                    created = true;
                     using (var writeStream = await StorageHelperBase.Instance.OpenFileWriteAsync(Path.Combine(new string[] { URI_CACHE_FOLDER, cacheKey }), StorageLocation.Local, true))
                     {
                         await res.CopyToAsync(writeStream);
@@ -121,6 +123,11 @@ namespace Windows8Accelerator.Core.Xaml.Caching
                 }
                 catch
                 {
+                    // a file left half written would be taken as cached at the next start
+                    if (created)
+                    {
+                        var t = StorageHelperBase.Instance.DeleteFilesAsync(Path.Combine(new string[] { URI_CACHE_FOLDER, cacheKey }), StorageLocation.Local);
+                    }
                 }
         }
 

@@ -4,6 +4,8 @@ namespace Windows8Accelerator.Core.Xaml.Controls.RichText
 {
     public class ListVisitor : ControlVisitor
     {
+        private int? _OuterOrderCount;
+
         public ListVisitor(SuperHtmlNode superHtmlNode, SuperHtmlNodeVisitor parentVisitor)
             : base(superHtmlNode,parentVisitor)
         {
@@ -14,6 +16,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls.RichText
         {
             State.RequiresLineBreaking = true;
             State.IndentLevel++;
+            _OuterOrderCount = State.OrderCount;
             switch (htmlNode.TagName)
             {
                 case "ol":
@@ -29,6 +32,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls.RichText
         {
             State.RequiresLineBreaking = true;
             State.IndentLevel--;
+            State.OrderCount = _OuterOrderCount;
         }
     }
 }
