@@ -111,6 +111,8 @@ namespace Windows8Accelerator.Core.Xaml.Controls
                 return;
 
             _Syncing = true;
+            if (e.Action == NotifyCollectionChangedAction.Reset)
+                _GridView.SelectedItems.Clear();
             if (e.NewItems != null)
                 foreach (var item in e.NewItems)
                     if (!_GridView.SelectedItems.Contains(item))

@@ -18,7 +18,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls {
         public static readonly DependencyProperty InvalidBorderBrushProperty = DependencyProperty.Register("InvalidBorderBrush", typeof(Brush), typeof(SuperPasswordBox), new PropertyMetadata(null));
 
         public static readonly DependencyProperty PlaceholderVisibilityProperty =
-            DependencyProperty.Register("PlaceholderVisibility", typeof(Visibility), typeof(SuperPasswordBox), new PropertyMetadata(Visibility.Collapsed));
+            DependencyProperty.Register("PlaceholderVisibility", typeof(Visibility), typeof(SuperPasswordBox), new PropertyMetadata(Visibility.Visible));
 
         private PasswordBox PasswordBox;
         public SuperPasswordBox() {

@@ -61,6 +61,11 @@ namespace Windows8Accelerator.Core.Xaml.Controls
                 if ( GroupSelectionMode == ListViewSelectionMode.Multiple ||
                     GroupSelectionMode == ListViewSelectionMode.Extended )
                 {
+                    // A cleared list carries no old items: clear the zoomed-out list view's selection.
+                    if ( e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Reset )
+                    {
+                        ZoomOutList.SelectedItems.Clear ();
+                    }
                     // First add selected items to the zoomed-out list view.
                     if ( e.NewItems != null )
                     {
@@ -96,6 +101,11 @@ namespace Windows8Accelerator.Core.Xaml.Controls
                 if ( ItemSelectionMode == ListViewSelectionMode.Multiple ||
                     ItemSelectionMode == ListViewSelectionMode.Extended )
                 {
+                    // A cleared list carries no old items: clear the zoomed-in list view's selection.
+                    if ( e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Reset )
+                    {
+                        ZoomInList.SelectedItems.Clear ();
+                    }
                     // First add selected items to the zoomed-in list view.
                     if ( e.NewItems != null )
                     {
@@ -359,7 +369,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         }
         // Using a DependencyProperty as the backing store for SelectedItem.  This enables animation, styling, binding, etc...
         public static readonly DependencyProperty SelectedItemProperty =
-            DependencyProperty.Register ( "SelectedItem", typeof ( object ), typeof ( SuperSemanticZoomListView ), new PropertyMetadata ( null ) );
+            DependencyProperty.Register ( "SelectedItem", typeof ( object ), typeof ( SuperSemanticZoomListView ), new PropertyMetadata ( null, ( d, e ) => ( ( SuperSemanticZoomListView ) d ).SelectedItem = e.NewValue ) );
 
         /// <summary>
         /// Gets or sets the selected group.
@@ -393,7 +403,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         }
         // Using a DependencyProperty as the backing store for SelectedGroup.  This enables animation, styling, binding, etc...
         public static readonly DependencyProperty SelectedGroupProperty =
-            DependencyProperty.Register ( "SelectedGroup", typeof ( object ), typeof ( SuperSemanticZoomListView ), new PropertyMetadata ( null ) );
+            DependencyProperty.Register ( "SelectedGroup", typeof ( object ), typeof ( SuperSemanticZoomListView ), new PropertyMetadata ( null, ( d, e ) => ( ( SuperSemanticZoomListView ) d ).SelectedGroup = e.NewValue ) );
 
         /// <summary>
         /// Gets a vector of items that are selected in the item list view. This is only populated when the SelectionMode is Multiple.

@@ -29,7 +29,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
 
         #region ContainerMargin
 
-        private Thickness _ContainerMargin;
+        private Thickness _ContainerMargin = new Thickness(30);
         /// <summary>
         /// Gets or sets ContainerMargin.
         /// </summary>

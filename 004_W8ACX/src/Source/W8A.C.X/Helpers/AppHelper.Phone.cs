@@ -28,8 +28,8 @@ namespace Windows8Accelerator.Core.Xaml.Helpers
 
         public override async Task NavigateAsync(Type pageType, object parameter)
         {
-            // same form as the app's NavegarParaPaginaMessageHandler: /Views/Page.xaml?param=...
-            Frame.Navigate(new Uri(String.Format("{0}?param={1}", TypeToUri(pageType), parameter), UriKind.Relative));
+            // same form as the app's NavegarParaPaginaMessageHandler: /Views/Page.xaml?param=..., the value escaped
+            Frame.Navigate(new Uri(String.Format("{0}?param={1}", TypeToUri(pageType), Uri.EscapeDataString(Convert.ToString(parameter))), UriKind.Relative));
         }
 
         public override void TryUnsnap()

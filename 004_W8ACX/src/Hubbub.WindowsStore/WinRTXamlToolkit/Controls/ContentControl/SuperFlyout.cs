@@ -330,6 +330,8 @@ namespace Windows8Accelerator.Core.Xaml.Controls
                 ListeningToOnWindowActivated = false;
             }
 
+            Popup.Closed -= PopupClosed;
+            Popup.IsOpen = false;
             Popup.SetValue(Canvas.LeftProperty, Window.Current.Bounds.Width);
             Popup.Child = null;
 
