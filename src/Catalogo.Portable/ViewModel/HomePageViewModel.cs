@@ -35,10 +35,10 @@ namespace Catalogo.Portable.ViewModel
             this.Categorias = new ObservableCollection<Categoria>();
             AbrirCategoriaCommand = new DelegateCommand(OnAbrirCategoriaCommand);
             AbrirHomeCommand = new DelegateCommand(OnAbrirHomeCommand);
-            AbrirItemCommand = new DelegateCommand(OnItemHomeCommand);
+            AbrirItemCommand = new DelegateCommand(OnAbrirItemCommand);
         }
 
-        private void OnItemHomeCommand(object obj)
+        private void OnAbrirItemCommand(object obj)
         {
             PublishMessage(new NavegarParaPagina("ItemPage", obj));
         }

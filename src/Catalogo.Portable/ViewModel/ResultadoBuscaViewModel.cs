@@ -28,13 +28,13 @@ namespace Catalogo.Portable.ViewModel
             Categorias = new ObservableCollection<Categoria>();
             AbrirCategoriaCommand = new DelegateCommand(OnAbrirCategoriaCommand);
             AbrirHomeCommand = new DelegateCommand(OnAbrirHomeCommand);
-            AbrirItemCommand = new DelegateCommand(OnItemHomeCommand);
+            AbrirItemCommand = new DelegateCommand(OnAbrirItemCommand);
         }
         #endregion
 
         #region Execução dos Commands
 
-        private void OnItemHomeCommand(object obj)
+        private void OnAbrirItemCommand(object obj)
         {
             PublishMessage(new NavegarParaPagina("ItemPage", obj));
         }

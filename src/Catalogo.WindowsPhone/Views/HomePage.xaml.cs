@@ -41,8 +41,7 @@ namespace Catalogo.WindowsPhone.Views
 
                 await this.ViewModel.LoadAsync();
 
-                Panorama panorama = this.Panorama;
-                panorama.Background = new ImageBrush() { ImageSource = new BitmapImage(new Uri(this.ViewModel.Empresa.ImageUrl)), Stretch = Stretch.UniformToFill };
+                this.Panorama.Background = new ImageBrush() { ImageSource = new BitmapImage(new Uri(this.ViewModel.Empresa.ImageUrl)), Stretch = Stretch.UniformToFill };
 
                 this.InicializarNFC();
             }
