@@ -10,7 +10,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls.RichText
             VisitChildren = true;
         }
 
-        protected override void InternalVisitNode1(SuperHtmlNode htmlNode)
+        protected override void InternalVisitNode(SuperHtmlNode htmlNode)
         {
             State.RequiresLineBreaking = true;
             switch (htmlNode.TagName)
@@ -41,7 +41,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls.RichText
             }
         }
 
-        protected override void InternalPosVisitNode1(SuperHtmlNode htmlNode)
+        protected override void InternalPosVisitNode(SuperHtmlNode htmlNode)
         {
             State.RequiresLineBreaking = true;
         }

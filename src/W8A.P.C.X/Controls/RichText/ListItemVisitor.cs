@@ -10,7 +10,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls.RichText
             VisitChildren = true;
         }
 
-        protected override void InternalVisitNode1(SuperHtmlNode htmlNode)
+        protected override void InternalVisitNode(SuperHtmlNode htmlNode)
         {
             State.RequiresLineBreaking = true;
             AddLineBreakingIfNecessary();
@@ -18,7 +18,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls.RichText
             if (State.OrderCount != null) State.OrderCount++;
         }
 
-        protected override void InternalPosVisitNode1(SuperHtmlNode htmlNode)
+        protected override void InternalPosVisitNode(SuperHtmlNode htmlNode)
         {
             State.RequiresLineBreaking = true;
         }

@@ -39,13 +39,13 @@ namespace Windows8Accelerator.Core.Xaml.Controls.RichText
                 return;
             }
 
-            visitor.InternalVisitNode1(htmlNode);
+            visitor.InternalVisitNode(htmlNode);
             if (visitor.VisitChildren)
             {
                 foreach (var childNode in htmlNode.GetChildNodes())
                     VisitNode(childNode, visitor);
             }
-            visitor.InternalPosVisitNode1(htmlNode);
+            visitor.InternalPosVisitNode(htmlNode);
         }
 
         private static SuperHtmlNodeVisitor NewVisitor(SuperHtmlNode htmlNode, SuperHtmlNodeVisitor parentVisitor)
@@ -73,11 +73,11 @@ namespace Windows8Accelerator.Core.Xaml.Controls.RichText
             return null;
         }
 
-        protected virtual void InternalVisitNode1(SuperHtmlNode htmlNode)
+        protected virtual void InternalVisitNode(SuperHtmlNode htmlNode)
         {
         }
 
-        protected virtual void InternalPosVisitNode1(SuperHtmlNode htmlNode)
+        protected virtual void InternalPosVisitNode(SuperHtmlNode htmlNode)
         {
         }
 

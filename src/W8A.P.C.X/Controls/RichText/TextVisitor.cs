@@ -11,7 +11,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls.RichText
             VisitChildren = false;
         }
 
-        protected override void InternalVisitNode1(SuperHtmlNode htmlNode)
+        protected override void InternalVisitNode(SuperHtmlNode htmlNode)
         {
             var text = htmlNode.Text;
             var prefix = "";
