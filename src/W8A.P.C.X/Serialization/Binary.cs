@@ -599,8 +599,7 @@ namespace Windows8Accelerator.Core.Xaml.Serialization
 
             foreach (var item in obj)
             { 
-                var val = item;
-                WriteObject(stream, val, types, objects);
+                WriteObject(stream, item, types, objects);
             }
         }
 
@@ -960,8 +959,7 @@ namespace Windows8Accelerator.Core.Xaml.Serialization
             stream.Position = 0;
             ReadInt64(stream); // discard type pointer
 
-            var result = ReadObject(stream, objects, types, typeFields, typeProperties);
-            return result;
+            return ReadObject(stream, objects, types, typeFields, typeProperties);
         }
 
         /// <summary>
