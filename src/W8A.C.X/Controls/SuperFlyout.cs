@@ -95,7 +95,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
             new PropertyMetadata(SuperFlyoutPosition.Right));
         #endregion
 
-        private AddOnClosingDelegate dh;
+        private AddOnClosingDelegate ClosingHandlers;
 
         #region Fields
 
@@ -203,11 +203,11 @@ namespace Windows8Accelerator.Core.Xaml.Controls
                 AddOnClosingDelegate newValue;
                 do
                 {
-                    initialValue = dh;
+                    initialValue = ClosingHandlers;
                     newValue =
                         (AddOnClosingDelegate)Delegate.Combine(initialValue, value);
                 } while (initialValue
-                    != Interlocked.CompareExchange <AddOnClosingDelegate>(ref dh, newValue, initialValue));
+                    != Interlocked.CompareExchange <AddOnClosingDelegate>(ref ClosingHandlers, newValue, initialValue));
             }
             remove
             {
@@ -217,11 +217,11 @@ namespace Windows8Accelerator.Core.Xaml.Controls
                 AddOnClosingDelegate newValue;
                 do
                 {
-                    initialValue = dh;
+                    initialValue = ClosingHandlers;
                     newValue =
                         (AddOnClosingDelegate)Delegate.Remove(initialValue, value);
                 } while (initialValue
-                    != Interlocked.CompareExchange <AddOnClosingDelegate>(ref dh, newValue, initialValue));
+                    != Interlocked.CompareExchange <AddOnClosingDelegate>(ref ClosingHandlers, newValue, initialValue));
             }
         }
 
@@ -232,9 +232,9 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <param name="reason">The reason.</param>
         public void OnClosingEvent(object sender, SuperFlyoutCloseReason reason)
         {
-            if (dh != null)
+            if (ClosingHandlers != null)
             {
-                dh(sender, reason);
+                ClosingHandlers(sender, reason);
             }
         }
         #endregion

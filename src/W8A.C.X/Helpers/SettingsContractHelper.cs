@@ -84,10 +84,10 @@ namespace Windows8Accelerator.Core.Xaml.Helpers
         private static void onSettingsCommand(IUICommand command)
         {
             // Type cast to SettingsCommandHelper
-            SettingsCommandHelper command2 = command.Id as SettingsCommandHelper;
+            SettingsCommandHelper commandHelper = command.Id as SettingsCommandHelper;
 
             // Execute the action
-            command2.Action.Invoke();
+            commandHelper.Action.Invoke();
         }
 
         #endregion

@@ -69,7 +69,7 @@ namespace Windows8Accelerator.Core.Xaml.Storage
         public override async Task CreateFileAsync(string filePath, StorageLocation location)
         {
             var folder = await GetStorageFolder(filePath, location);
-            var file = await folder.CreateFileAsync(Path.GetFileName(filePath));
+            await folder.CreateFileAsync(Path.GetFileName(filePath));
         }
 
         public override async Task<Stream> OpenFileWriteAsync(string filePath, StorageLocation location, bool createIfNecessary = false)
@@ -93,16 +93,14 @@ namespace Windows8Accelerator.Core.Xaml.Storage
             if (file == null)
                 throw new FileNotFoundException(filePath, filePath);
 
-            var storageStream = await file.OpenStreamForWriteAsync();
-            return storageStream;
+            return await file.OpenStreamForWriteAsync();
         }
 
         public override async Task<Stream> OpenFileReadAsync(string filePath, StorageLocation location)
         {
             var folder = await GetStorageFolder(filePath, location);
             var file = await folder.GetFileAsync(Path.GetFileName(filePath));
-            var storageStream = await file.OpenStreamForReadAsync();
-            return storageStream;
+            return await file.OpenStreamForReadAsync();
         }
     }
 }

@@ -107,8 +107,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls.RichText {
 
         public override object NewListItem(int? orderCount, int indentLevel, out object newParent, SuperTextFormat textFormat) {
             var grid = new Grid();
-            var columnDefinitions = grid.ColumnDefinitions;
-            columnDefinitions.Add(new ColumnDefinition {Width = new GridLength(indentLevel*40)});
+            grid.ColumnDefinitions.Add(new ColumnDefinition {Width = new GridLength(indentLevel*40)});
             grid.ColumnDefinitions.Add(new ColumnDefinition());
 
             var bulletRichTextBlock = new RichTextBlock {IsTextSelectionEnabled = false, Padding = new Thickness(0), Margin = new Thickness(0)};
@@ -128,8 +127,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls.RichText {
             Grid.SetColumn(contentRichTextBlock, 1);
 
             newParent = contentRichTextBlock;
-            var inlineUIContainer = new InlineUIContainer {Child = grid};
-            return inlineUIContainer;
+            return new InlineUIContainer {Child = grid};
         }
 
         public override object NewUnderline() {
