@@ -105,6 +105,10 @@ namespace Catalogo.Portable.Tests
                     await vm.LoadAsync(TipoFlyoutTexto.Contato);
 
                     Assert.Equal("Ligue (21) 5555-0000 ou visite .", vm.Texto);
+
+                    var item = new ItemPageViewModel();
+                    await item.LoadAsync("nao-existe");
+                    Assert.Null(item.ObterUriParaCompartilhar());
                 }
                 finally
                 {

@@ -114,7 +114,7 @@ namespace Catalogo.Portable.ViewModel
                 return new Uri(Item.Uri);
             }
 
-            return new Uri(Empresa.Website);
+            return String.IsNullOrEmpty(Empresa.Website) ? null : new Uri(Empresa.Website);
         }
         #endregion
     }
