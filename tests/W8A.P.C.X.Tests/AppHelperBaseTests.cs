@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 using System.Threading.Tasks;
 using W8A.P.C.X.Tests.Views;
 using Windows8Accelerator.Core.Xaml.Helpers;
@@ -11,6 +12,7 @@ namespace W8A.P.C.X.Tests.Views
 
 namespace W8A.P.C.X.Tests
 {
+    [Collection("Storage")]
     public class AppHelperBaseTests
     {
         public class ViewModel { }
@@ -71,6 +73,21 @@ namespace W8A.P.C.X.Tests
 
             Assert.Same(viewModel, app.GetOrCreatePageViewModel<ViewModel>(page));
             Assert.Same(viewModel, app.GetPageViewModel<ViewModel>(page));
+        }
+
+        [Fact]
+        public async Task NavigateAsync_ByNameFindsThePageInTheManifestsEntryAssembly()
+        {
+            // a phone package: no .exe, so the entry assembly is named by AppManifest.xaml
+            var storage = CacheManagerTests.MemoryStorage.Use();
+            storage.Files["AppManifest.xaml"] = Encoding.UTF8.GetBytes("<Deployment EntryPointAssembly=\"W8A.P.C.X.Tests\" />");
+            storage.Files["W8A.P.C.X.Tests.dll"] = new byte[0];
+            var app = new FakeAppHelper();
+
+            await ((AppHelperBase)app).NavigateAsync("MainPage", "p");
+
+            Assert.Equal("p", app.GetNavigationParameter());
+            Assert.False(storage.LastRead.CanRead);
         }
 
         [Fact]

@@ -12,12 +12,21 @@ using FileInfo = Windows8Accelerator.Core.Xaml.Storage.FileInfo;
 
 namespace W8A.P.C.X.Tests
 {
+    [Collection("Storage")]
     public class CacheManagerTests
     {
         // Plays the platform's local folder: files kept in memory; CreateFileAsync fails on an existing file, as WinRT's does.
-        private class MemoryStorage : StorageHelperBase
+        internal class MemoryStorage : StorageHelperBase
         {
             public readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();
+            public Stream LastRead;
+
+            public static MemoryStorage Use()
+            {
+                var storage = new MemoryStorage();
+                typeof(StorageHelperBase).GetField("_Instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, storage);
+                return storage;
+            }
 
             private class FileStream : MemoryStream
             {
@@ -32,7 +41,7 @@ namespace W8A.P.C.X.Tests
             public override Task CreateFileAsync(string filePath, StorageLocation location) { Files.Add(filePath, new byte[0]); return Task.CompletedTask; }
             public override Task<Stream> OpenFileWriteAsync(string filePath, StorageLocation location, bool createIfNecessary = false) =>
                 Task.FromResult<Stream>(new FileStream(bytes => Files[filePath] = bytes));
-            public override Task<Stream> OpenFileReadAsync(string filePath, StorageLocation location) => Task.FromResult<Stream>(new MemoryStream(Files[filePath]));
+            public override Task<Stream> OpenFileReadAsync(string filePath, StorageLocation location) => Task.FromResult<Stream>(LastRead = new MemoryStream(Files[filePath]));
         }
 
         // Plays the network: "broken" addresses give a few bytes and then fail.
@@ -53,8 +62,7 @@ namespace W8A.P.C.X.Tests
         [Fact]
         public async Task GetOrRetrieveUriAsync_CachesADownloadAndKeepsNoFileOfAFailedOne()
         {
-            var storage = new MemoryStorage();
-            typeof(StorageHelperBase).GetField("_Instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, storage);
+            var storage = MemoryStorage.Use();
             typeof(WebHelperBase).GetField("_Instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new Web());
 
             var cached = await CacheManager.GetOrRetrieveUriAsync("http://127.0.0.1/a.png");
@@ -63,6 +71,24 @@ namespace W8A.P.C.X.Tests
             Assert.StartsWith("ms-appdata:///local/__uricache__/", cached.ToString());
             Assert.Equal(new byte[] { 1, 2, 3 }, storage.Files.Values.Single());
             Assert.Equal("http://127.0.0.1/broken.png", broken.ToString());
+
+            await CacheManager.GetOrRetrieveUriAsync("http://127.0.0.1/a|b c.png");
+            Assert.DoesNotContain(storage.Files.Keys, k => k.Contains('|') || k.Contains(' '));
+        }
+
+        [Fact]
+        public async Task StringLoader_LoadsTheFileItNowPointsAt()
+        {
+            var storage = MemoryStorage.Use();
+            storage.Files["a.txt"] = new byte[] { (byte)'A' };
+            storage.Files["b.txt"] = new byte[] { (byte)'B' };
+            var loader = new StringLoader { SourceFilePath = "a.txt" };
+            await loader.LoadContentAsync();
+            Assert.Equal("A", loader.Content);
+
+            loader.SourceFilePath = "b.txt";
+            await loader.LoadContentAsync();
+            Assert.Equal("B", loader.Content);
         }
     }
 }

@@ -52,6 +52,13 @@ namespace W8A.P.C.X.Tests
 
             source.Clear();
             Assert.Empty(baseList);
+
+            // the base list drifts from the collection, so the replaced item's index isn't in it
+            source.Add(new Item(4, "a"));
+            source.Add(new Item(5, "a"));
+            baseList.RemoveAt(0);
+            source[1] = new Item(6, "b");
+            Assert.Equal("4a,6b", Show(baseList));
         }
     }
 }

@@ -19,6 +19,14 @@ namespace W8A.P.C.X.Tests
         public int Value { get; set; }
     }
 
+    public class Tagged
+    {
+        private List<string> _Tags;
+        public List<string> Tags { get { return _Tags; } }
+        public string After { get; set; }
+        public void Tag(string tag) { (_Tags = _Tags ?? new List<string>()).Add(tag); }
+    }
+
     public class SerializationTests
     {
         [Fact]
@@ -60,6 +68,21 @@ namespace W8A.P.C.X.Tests
             stream.Position = 0;
 
             Assert.Throws<MissingMethodException>(() => BinarySerializer.Deserialize(stream));
+        }
+
+        [Fact]
+        public void BinarySerializer_ReadOnlyListThatANewObjectLacksIsSkippedNotMisread()
+        {
+            var tagged = new Tagged { After = "after" };
+            tagged.Tag("a");
+            var stream = new MemoryStream();
+            BinarySerializer.Serialize(stream, tagged);
+            stream.Position = 0;
+
+            var copy = (Tagged)BinarySerializer.Deserialize(stream);
+
+            Assert.Null(copy.Tags);
+            Assert.Equal("after", copy.After);
         }
 
         [Fact]

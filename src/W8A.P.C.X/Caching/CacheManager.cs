@@ -30,8 +30,9 @@ namespace Windows8Accelerator.Core.Xaml.Caching
         {
             var urlCacheFiles = await StorageHelperBase.Instance.GetFilesAsync(URI_CACHE_FOLDER, StorageLocation.Local);
 
-            foreach (var cachedObjectFileInfo in urlCacheFiles)
-                MemoryUriCache[cachedObjectFileInfo.Name] = null;
+            lock (MemoryUriCache)
+                foreach (var cachedObjectFileInfo in urlCacheFiles)
+                    MemoryUriCache[cachedObjectFileInfo.Name] = null;
 
             await Task.Delay(TimeSpan.FromMinutes(2));
 
@@ -49,7 +50,8 @@ namespace Windows8Accelerator.Core.Xaml.Caching
             {
                 if (cachedObjectFileInfo.DateCreated < oldDate)
                 {
-                    MemoryUriCache.Remove(cachedObjectFileInfo.Name);
+                    lock (MemoryUriCache)
+                        MemoryUriCache.Remove(cachedObjectFileInfo.Name);
                     await StorageHelperBase.Instance.DeleteFilesAsync(cachedObjectFileInfo.Path, StorageLocation.Path);
                 }
             }
@@ -68,8 +70,9 @@ namespace Windows8Accelerator.Core.Xaml.Caching
         public static Uri GetOrRetrieveUri(Uri uri)
         {
             var cacheKey = FixCacheKey(uri.ToString());
-            if (MemoryUriCache.ContainsKey(cacheKey))
-                return new Uri(string.Format(URL_FORMAT, URI_CACHE_FOLDER, cacheKey));
+            lock (MemoryUriCache)
+                if (MemoryUriCache.ContainsKey(cacheKey))
+                    return new Uri(string.Format(URL_FORMAT, URI_CACHE_FOLDER, cacheKey));
 
             var t = RetrieveUriAsync(uri, cacheKey);
 
@@ -84,12 +87,14 @@ namespace Windows8Accelerator.Core.Xaml.Caching
         public async static Task<Uri> GetOrRetrieveUriAsync(Uri uri)
         {
             var cacheKey = FixCacheKey(uri.ToString());
-            if (MemoryUriCache.ContainsKey(cacheKey))
-                return new Uri(string.Format(URL_FORMAT, URI_CACHE_FOLDER, cacheKey));
+            lock (MemoryUriCache)
+                if (MemoryUriCache.ContainsKey(cacheKey))
+                    return new Uri(string.Format(URL_FORMAT, URI_CACHE_FOLDER, cacheKey));
 
             await RetrieveUriAsync(uri, cacheKey);
-            if (MemoryUriCache.ContainsKey(cacheKey))
-                return new Uri(string.Format(URL_FORMAT, URI_CACHE_FOLDER, cacheKey));
+            lock (MemoryUriCache)
+                if (MemoryUriCache.ContainsKey(cacheKey))
+                    return new Uri(string.Format(URL_FORMAT, URI_CACHE_FOLDER, cacheKey));
 
             return uri;
         }
@@ -99,7 +104,7 @@ namespace Windows8Accelerator.Core.Xaml.Caching
             if (p.StartsWith("_"))
                 return p;
 
-            p = Regex.Replace(p, @"(\\|/|:|\?|\*|""|<|>|\|\s)", "_");
+            p = Regex.Replace(p, @"(\\|/|:|\?|\*|""|<|>|\||\s)", "_");
             p = p.GetHashCode().ToString("_00000000_;_00000000_") + p.Substring(Math.Max(p.Length - 100, 0));
 
             return p;
@@ -118,7 +123,8 @@ namespace Windows8Accelerator.Core.Xaml.Caching
                     {
                         await res.CopyToAsync(writeStream);
                         writeStream.Flush();
-                        MemoryUriCache[cacheKey] = null;
+                        lock (MemoryUriCache)
+                            MemoryUriCache[cacheKey] = null;
                     }
                 }
                 catch

@@ -27,7 +27,7 @@ namespace Windows8Accelerator.Core.Xaml.Helpers
 
                 if (file == null)
                 {
-                    var stream = await StorageHelperBase.Instance.OpenFileReadAsync("AppManifest.xaml", Storage.StorageLocation.InstalledLocation);
+                    using (var stream = await StorageHelperBase.Instance.OpenFileReadAsync("AppManifest.xaml", Storage.StorageLocation.InstalledLocation))
                     using (var reader = System.Xml.XmlReader.Create(stream))
                     {
                         reader.MoveToContent();

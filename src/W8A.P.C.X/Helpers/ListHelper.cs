@@ -32,7 +32,7 @@ namespace Windows8Accelerator.Core.Xaml.Helpers
                             }
                             catch
                             {
-                                ;
+                                goto case NotifyCollectionChangedAction.Reset;
                             }
                             break;
                         case NotifyCollectionChangedAction.Reset:

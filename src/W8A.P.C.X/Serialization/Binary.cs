@@ -1069,9 +1069,9 @@ namespace Windows8Accelerator.Core.Xaml.Serialization
                     if (IsListProperty(property) && !property.CanWrite && property.CanRead)
                     {
                         var list = property.GetValue(obj, null) as IList;
+                        var val = ReadObject(stream, objects, types, typeFields, typeProperties) as IList;
                         if (list != null)
                         {
-                            var val = ReadObject(stream, objects, types, typeFields, typeProperties) as IList;
                             if (val != null)
                             {
                                 foreach (var v in val)

@@ -29,7 +29,8 @@ namespace Windows8Accelerator.Core.Xaml.Storage
             }
             set
             {
-                SetProperty(ref _StorageLocation, value);
+                if (SetProperty(ref _StorageLocation, value))
+                    _Loaded = false;
             }
         }
 
@@ -104,7 +105,8 @@ namespace Windows8Accelerator.Core.Xaml.Storage
             }
             set
             {
-                SetProperty(ref _SourceFilePath, value);
+                if (SetProperty(ref _SourceFilePath, value))
+                    _Loaded = false;
             }
         }
     }
