@@ -57,6 +57,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
                 if (this.DefaultGroupStyle.Panel != value)
                     this.DefaultGroupStyle.Panel = value;
 
+                superListView.PropertyChanged -= superListView_PropertyChanged;
                 superListView.PropertyChanged += superListView_PropertyChanged;
             }
         }

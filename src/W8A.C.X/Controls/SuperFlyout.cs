@@ -273,16 +273,8 @@ namespace Windows8Accelerator.Core.Xaml.Controls
 
             Popup.Closed += PopupClosed;
 
-            InternalContent.SizeChanged += (s, e) =>
-            {
-                if (VerticalContentAlignment != VerticalAlignment.Stretch)
-                    this.Height = e.NewSize.Height;
-
-                if (HorizontalContentAlignment != HorizontalAlignment.Stretch)
-                    this.Width = e.NewSize.Width;
-
-                this.UpdatePopupPosition();
-            };
+            InternalContent.SizeChanged -= InternalContent_SizeChanged;
+            InternalContent.SizeChanged += InternalContent_SizeChanged;
 
             UpdatePopupPosition();
 
@@ -360,6 +352,26 @@ namespace Windows8Accelerator.Core.Xaml.Controls
             {
                 this.Hide(SuperFlyoutCloseReason.Other);
             }
+        }
+
+        /// <summary>
+        /// Sizes and places the SuperFlyout when its content changes size.
+        /// </summary>
+        /// <param name="s">
+        /// The sender.
+        /// </param>
+        /// <param name="e">
+        /// The event.
+        /// </param>
+        private void InternalContent_SizeChanged(object s, SizeChangedEventArgs e)
+        {
+            if (VerticalContentAlignment != VerticalAlignment.Stretch)
+                this.Height = e.NewSize.Height;
+
+            if (HorizontalContentAlignment != HorizontalAlignment.Stretch)
+                this.Width = e.NewSize.Width;
+
+            this.UpdatePopupPosition();
         }
 
         /// <summary>

@@ -162,7 +162,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The full screen landscape panel margin.</value>
         public string FullScreenLandscapePanelMarginString
         {
-            get { return FullScreenLandscapePanelMargin.ToString (); }
+            get { return FullScreenLandscapePanelMargin == null ? null : FullScreenLandscapePanelMargin.ToString (); }
             set
             {
                 SetValue ( FullScreenLandscapePanelMarginProperty, new SuperMargin ( value ) );
@@ -186,7 +186,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The full screen portrait panel margin.</value>
         public string FullScreenPortraitPanelMarginString
         {
-            get { return FullScreenPortraitPanelMargin.ToString (); }
+            get { return FullScreenPortraitPanelMargin == null ? null : FullScreenPortraitPanelMargin.ToString (); }
             set
             {
                 SetValue ( FullScreenPortraitPanelMarginProperty, new SuperMargin ( value ) );
@@ -210,7 +210,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The snapped panel margin.</value>
         public string SnappedPanelMarginString
         {
-            get { return SnappedPanelMargin.ToString (); }
+            get { return SnappedPanelMargin == null ? null : SnappedPanelMargin.ToString (); }
             set
             {
                 SetValue ( SnappedPanelMarginProperty, new SuperMargin ( value ) );
@@ -234,7 +234,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The filled panel margin.</value>
         public string FilledPanelMarginString
         {
-            get { return FilledPanelMargin.ToString (); }
+            get { return FilledPanelMargin == null ? null : FilledPanelMargin.ToString (); }
             set
             {
                 SetValue ( FilledPanelMarginProperty, new SuperMargin ( value ) );
@@ -259,7 +259,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The full screen landscape ZOOMED OUT panel margin.</value>
         public string FullScreenLandscapeZoomedOutPanelMarginString
         {
-            get { return FullScreenLandscapeZoomedOutPanelMargin.ToString (); }
+            get { return FullScreenLandscapeZoomedOutPanelMargin == null ? null : FullScreenLandscapeZoomedOutPanelMargin.ToString (); }
             set
             {
                 SetValue ( FullScreenLandscapeZoomedOutPanelMarginProperty, new SuperMargin ( value ) );
@@ -283,7 +283,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The full screen portrait ZOOMED OUT panel margin.</value>
         public string FullScreenPortraitZoomedOutPanelMarginString
         {
-            get { return FullScreenPortraitZoomedOutPanelMargin.ToString (); }
+            get { return FullScreenPortraitZoomedOutPanelMargin == null ? null : FullScreenPortraitZoomedOutPanelMargin.ToString (); }
             set
             {
                 SetValue ( FullScreenPortraitZoomedOutPanelMarginProperty, new SuperMargin ( value ) );
@@ -307,7 +307,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The snapped ZOOMED OUT panel margin.</value>
         public string SnappedZoomedOutPanelMarginString
         {
-            get { return SnappedZoomedOutPanelMargin.ToString (); }
+            get { return SnappedZoomedOutPanelMargin == null ? null : SnappedZoomedOutPanelMargin.ToString (); }
             set
             {
                 SetValue ( SnappedZoomedOutPanelMarginProperty, new SuperMargin ( value ) );
@@ -331,7 +331,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The filled ZOOMED OUT panel margin.</value>
         public string FilledZoomedOutPanelMarginString
         {
-            get { return FilledZoomedOutPanelMargin.ToString (); }
+            get { return FilledZoomedOutPanelMargin == null ? null : FilledZoomedOutPanelMargin.ToString (); }
             set
             {
                 SetValue ( FilledZoomedOutPanelMarginProperty, new SuperMargin ( value ) );
@@ -1094,7 +1094,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The full screen landscape group margin.</value>
         public string FullScreenLandscapeGroupMarginString
         {
-            get { return FullScreenLandscapeGroupMargin.ToString (); }
+            get { return FullScreenLandscapeGroupMargin == null ? null : FullScreenLandscapeGroupMargin.ToString (); }
             set
             {
                 SetValue ( FullScreenLandscapeGroupMarginProperty, new SuperMargin ( value ) );
@@ -1323,7 +1323,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The width of the snapped item.</value>
         public string SnappedItemWidthString
         {
-            get { return SnappedItemWidth.ToString (); }
+            get { return SnappedItemWidth == null ? null : SnappedItemWidth.ToString (); }
             set
             {
                 SetValue ( SnappedItemWidthStringProperty, value );
@@ -1343,7 +1343,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The height of the snapped item.</value>
         public string SnappedItemHeightString
         {
-            get { return SnappedItemHeight.ToString (); }
+            get { return SnappedItemHeight == null ? null : SnappedItemHeight.ToString (); }
             set
             {
                 SetValue ( SnappedItemHeightStringProperty, value );
@@ -1373,7 +1373,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The snapped group margin.</value>
         public string SnappedGroupMarginString
         {
-            get { return SnappedGroupMargin.ToString (); }
+            get { return SnappedGroupMargin == null ? null : SnappedGroupMargin.ToString (); }
             set
             {
                 SetValue ( SnappedGroupMarginProperty, new SuperMargin ( value ) );
@@ -1412,7 +1412,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The width of the full screen portrait item.</value>
         public string FullScreenPortraitItemWidthString
         {
-            get { return FullScreenPortraitItemWidth.ToString (); }
+            get { return FullScreenPortraitItemWidth == null ? null : FullScreenPortraitItemWidth.ToString (); }
             set
             {
                 SetValue ( FullScreenPortraitItemWidthProperty, new ItemLength ( value ) );
@@ -1424,7 +1424,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The height of the full screen portrait item.</value>
         public string FullScreenPortraitItemHeightString
         {
-            get { return FullScreenPortraitItemHeight.ToString (); }
+            get { return FullScreenPortraitItemHeight == null ? null : FullScreenPortraitItemHeight.ToString (); }
             set
             {
                 SetValue ( FullScreenPortraitItemHeightProperty, new ItemLength ( value ) );
@@ -1434,24 +1434,24 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// Gets or sets the full screen portrait group margin.
         /// </summary>
         /// <value>The full screen portrait group margin.</value>
-        public ItemLength FullScreenPortraitGroupMargin
+        public SuperMargin FullScreenPortraitGroupMargin
         {
-            get { return ( ItemLength ) GetValue ( FullScreenPortraitGroupMarginProperty ); }
+            get { return ( SuperMargin ) GetValue ( FullScreenPortraitGroupMarginProperty ); }
             set { SetValue ( FullScreenPortraitGroupMarginProperty, value ); }
         }
         // Using a DependencyProperty as the backing store for FullScreenPortraitGroupMargin.  This enables animation, styling, binding, etc...
         public static readonly DependencyProperty FullScreenPortraitGroupMarginProperty =
-            DependencyProperty.Register ( "FullScreenPortraitGroupMargin", typeof ( ItemLength ), typeof ( SuperSemanticZoomListView ), new PropertyMetadata ( null ) );
+            DependencyProperty.Register ( "FullScreenPortraitGroupMargin", typeof ( SuperMargin ), typeof ( SuperSemanticZoomListView ), new PropertyMetadata ( null ) );
         /// <summary>
         /// Gets or sets the full screen portrait group margin.
         /// </summary>
         /// <value>The full screen portrait group margin.</value>
         public string FullScreenPortraitGroupMarginString
         {
-            get { return FullScreenPortraitGroupMargin.ToString (); }
+            get { return FullScreenPortraitGroupMargin == null ? null : FullScreenPortraitGroupMargin.ToString (); }
             set
             {
-                SetValue ( FullScreenPortraitGroupMarginProperty, new ItemLength ( value ) );
+                SetValue ( FullScreenPortraitGroupMarginProperty, new SuperMargin ( value ) );
             }
         }
         /// <summary>
@@ -1485,7 +1485,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The width of the filled item.</value>
         public string FilledItemWidthString
         {
-            get { return FilledItemWidth.ToString (); }
+            get { return FilledItemWidth == null ? null : FilledItemWidth.ToString (); }
             set
             {
                 SetValue ( FilledItemWidthProperty, new ItemLength ( value ) );
@@ -1497,7 +1497,7 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// <value>The height of the filled item.</value>
         public string FilledItemHeightString
         {
-            get { return FilledItemHeight.ToString (); }
+            get { return FilledItemHeight == null ? null : FilledItemHeight.ToString (); }
             set
             {
                 SetValue ( FilledItemHeightProperty, new ItemLength ( value ) );
@@ -1507,24 +1507,24 @@ namespace Windows8Accelerator.Core.Xaml.Controls
         /// Gets or sets the filled group margin.
         /// </summary>
         /// <value>The filled group margin.</value>
-        public ItemLength FilledGroupMargin
+        public SuperMargin FilledGroupMargin
         {
-            get { return ( ItemLength ) GetValue ( FilledGroupMarginProperty ); }
+            get { return ( SuperMargin ) GetValue ( FilledGroupMarginProperty ); }
             set { SetValue ( FilledGroupMarginProperty, value ); }
         }
         // Using a DependencyProperty as the backing store for FilledGroupMargin.  This enables animation, styling, binding, etc...
         public static readonly DependencyProperty FilledGroupMarginProperty =
-            DependencyProperty.Register ( "FilledGroupMargin", typeof ( ItemLength ), typeof ( SuperSemanticZoomListView ), new PropertyMetadata ( null ) );
+            DependencyProperty.Register ( "FilledGroupMargin", typeof ( SuperMargin ), typeof ( SuperSemanticZoomListView ), new PropertyMetadata ( null ) );
         /// <summary>
         /// Gets or sets the filled group margin.
         /// </summary>
         /// <value>The filled group margin.</value>
         public string FilledGroupMarginString
         {
-            get { return FilledGroupMargin.ToString (); }
+            get { return FilledGroupMargin == null ? null : FilledGroupMargin.ToString (); }
             set
             {
-                SetValue ( FilledGroupMarginProperty, new ItemLength ( value ) );
+                SetValue ( FilledGroupMarginProperty, new SuperMargin ( value ) );
             }
         }
 

@@ -37,7 +37,10 @@ namespace Windows8Accelerator.Core.Xaml.Helpers
 
         public override void RunOnUIAsync(Action action)
         {
-            RunOnUIAsync(action, CoreDispatcherPriority.Low);
+            if (Dispatcher.HasThreadAccess)
+                action();
+            else
+                RunOnUIAsync(action, CoreDispatcherPriority.Low);
         }
 
         public override async Task NavigateAsync(Type pageType)

@@ -51,8 +51,8 @@ namespace Windows8Accelerator.Core.Xaml.Helpers
         /// </summary>
         private static void CommandsRequested(SettingsPane sender, SettingsPaneCommandsRequestedEventArgs args)
         {
-            // Finds the registered page config for this settings pane
-            SettingsConfig config = SettingsConfigs.Values.Where(c => c.SettingsPane.Equals(sender)).FirstOrDefault();
+            // Finds the registered page config for this settings pane, the current page's first
+            SettingsConfig config = SettingsConfigs.Where(c => c.Value.SettingsPane.Equals(sender)).OrderByDescending(c => c.Key == AppHelper.CurrentPage).Select(c => c.Value).FirstOrDefault();
 
             if (config != null)
             {

@@ -177,7 +177,7 @@ namespace Windows8Accelerator.Core.Xaml.Helpers
                 FontSize = control.FontSize,
                 FontStyle = ConvertFromFontStyle(control.FontStyle),
                 FontWeight = ConvertFromFontWeight(control.FontWeight),
-                ForegroundColor = ColorHelperEx.ColorToString(((SolidColorBrush)control.Foreground).Color)
+                ForegroundColor = control.Foreground is SolidColorBrush ? ColorHelperEx.ColorToString(((SolidColorBrush)control.Foreground).Color) : null
             };
         }
 
@@ -194,7 +194,7 @@ namespace Windows8Accelerator.Core.Xaml.Helpers
                 FontSize = control.FontSize,
                 FontStyle = ConvertFromFontStyle(control.FontStyle),
                 FontWeight = ConvertFromFontWeight(control.FontWeight),
-                ForegroundColor = ColorHelperEx.ColorToString(((SolidColorBrush)control.Foreground).Color)
+                ForegroundColor = control.Foreground is SolidColorBrush ? ColorHelperEx.ColorToString(((SolidColorBrush)control.Foreground).Color) : null
             };
         }
 
@@ -211,7 +211,7 @@ namespace Windows8Accelerator.Core.Xaml.Helpers
                 FontSize = control.FontSize,
                 FontStyle = ConvertFromFontStyle(control.FontStyle),
                 FontWeight = ConvertFromFontWeight(control.FontWeight),
-                ForegroundColor = ColorHelperEx.ColorToString(((SolidColorBrush)control.Foreground).Color)
+                ForegroundColor = control.Foreground is SolidColorBrush ? ColorHelperEx.ColorToString(((SolidColorBrush)control.Foreground).Color) : null
             };
         }
 
