@@ -34,6 +34,7 @@ namespace Catalogo.WindowsPhone.Views
             if (this.ViewModel == null)
             {
                 this.DataContext = new CategoriaPageViewModel();
+                this.ViewModel.Messenger.Unsubscribe<NavegarParaPagina>(NavegarParaPaginaMessageHandler.NavegarParaPagina);
                 this.ViewModel.Messenger.Subscribe<NavegarParaPagina>(NavegarParaPaginaMessageHandler.NavegarParaPagina);
 
                 await this.ViewModel.LoadAsync(parametro);

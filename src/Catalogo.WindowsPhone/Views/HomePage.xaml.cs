@@ -18,6 +18,7 @@ namespace Catalogo.WindowsPhone.Views
     public partial class HomePage
     {
         private ProximityDevice _DispositivoNFC;
+        private long _IdAssinaturaNFC = 0;
 
         public HomePageViewModel ViewModel
         {
@@ -37,13 +38,26 @@ namespace Catalogo.WindowsPhone.Views
             if (this.ViewModel == null)
             {
                 this.DataContext = new HomePageViewModel();
+                this.ViewModel.Messenger.Unsubscribe<NavegarParaPagina>(NavegarParaPaginaMessageHandler.NavegarParaPagina);
                 this.ViewModel.Messenger.Subscribe<NavegarParaPagina>(NavegarParaPaginaMessageHandler.NavegarParaPagina);
 
                 await this.ViewModel.LoadAsync();
 
                 this.Panorama.Background = new ImageBrush() { ImageSource = new BitmapImage(new Uri(this.ViewModel.Empresa.ImageUrl)), Stretch = Stretch.UniformToFill };
+            }
 
-                this.InicializarNFC();
+            this.InicializarNFC();
+        }
+
+        protected override void OnNavigatedFrom(NavigationEventArgs e)
+        {
+            base.OnNavigatedFrom(e);
+
+            // Só a página visível lê as tags
+            if (this._IdAssinaturaNFC > 0)
+            {
+                this._DispositivoNFC.StopSubscribingForMessage(this._IdAssinaturaNFC);
+                this._IdAssinaturaNFC = 0;
             }
         }
 
@@ -52,7 +66,7 @@ namespace Catalogo.WindowsPhone.Views
             if (ProximityDevice.GetDefault() != null)
             {
                 this._DispositivoNFC = ProximityDevice.GetDefault();
-                this._DispositivoNFC.SubscribeForMessage("Windows.MySubType", this.TagLida);
+                this._IdAssinaturaNFC = this._DispositivoNFC.SubscribeForMessage("Windows.MySubType", this.TagLida);
             }
         }
 

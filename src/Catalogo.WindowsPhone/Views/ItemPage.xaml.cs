@@ -42,6 +42,7 @@ namespace Catalogo.WindowsPhone.Views
             if (this.ViewModel == null)
             {
                 this.DataContext = new ItemPageViewModel();
+                this.ViewModel.Messenger.Unsubscribe<NavegarParaPagina>(NavegarParaPaginaMessageHandler.NavegarParaPagina);
                 this.ViewModel.Messenger.Subscribe<NavegarParaPagina>(NavegarParaPaginaMessageHandler.NavegarParaPagina);
 
                 await this.ViewModel.LoadAsync(parametro);
